@@ -7,8 +7,8 @@ using System.Windows.Forms;
 
 namespace MBOXConverterWizard {
 	public partial class MainWindow {
-		int LotusExportMethod;
 		NumericUpDown methodBox = new NumericUpDown { Dock = DockStyle.Top };
+		int LotusExportMethod => (int)methodBox.Value;
 		TextBox credentialsBox = new TextBox { Dock = DockStyle.Fill, Multiline = true };
 
 		public MainWindow() {
@@ -20,7 +20,6 @@ namespace MBOXConverterWizard {
 		}
 
 		void ShowCredentials() {
-			LotusExportMethod = (int)methodBox.Value;
 			string[] lines = credentialsBox.Lines.Concat(Enumerable.Repeat("", 5)).Take(5).ToArray();
 			ExtractCredentialsFromLine(ref lines[0], ref lines[1], ref lines[2], ref lines[3], ref lines[4]);
 			credentialsBox.Lines = lines;
